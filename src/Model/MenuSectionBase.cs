@@ -1,0 +1,24 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Ixvonix.Model {
+    /// <summary>
+    /// The fields of a menu section that a caller sets
+    /// </summary>
+    [DataContract]
+    public class MenuSectionBase
+    {
+        /// <summary>
+        /// Gets or Sets Name
+        /// </summary>
+        [DataMember(Name="Name", EmitDefaultValue=false)]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Description
+        /// </summary>
+        [DataMember(Name="Description", EmitDefaultValue=false)]
+        public string Description { get; set; }
+    }
+
+}
