@@ -1,9 +1,14 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using RestSharp.Portable;
 
 namespace Ixvonix.Client
 {
     /// <summary>
-    /// What the API classes share, as KioskIotApi has it: the configuration, the exception factory and the base path.
+    /// What the API classes share: the configuration, the exception factory and the base path, as KioskIotApi has
+    /// them, and the request plumbing. An operation verifies its required parameters, names its path, their
+    /// parameters and its body in an ApiRequest, and hands that on to CallApi or CallApiAsync.
     /// </summary>
     public abstract class ApiBase : IApiAccessor
     {
@@ -54,6 +59,60 @@ namespace Ixvonix.Client
                 return _exceptionFactory;
             }
             set { _exceptionFactory = value; }
+        }
+
+        /// <summary>
+        /// Starts the request of one of this API's operations
+        /// </summary>
+        protected ApiRequest Request(String operation, Method method, String localVarPath)
+        {
+            return new ApiRequest(Configuration.ApiClient, GetType().Name, operation, method, localVarPath);
+        }
+
+        /// <summary>
+        /// Makes the HTTP request of an operation (Sync)
+        /// </summary>
+        protected ApiResponse<T> CallApi<T>(ApiRequest localVarRequest)
+        {
+            return CallApiAsync<T>(localVarRequest).GetAwaiter().GetResult();
+        }
+
+        /// <summary>
+        /// Makes the HTTP request of an operation, with the default header, the Accept header and the access token.
+        /// The exception that ExceptionFactory makes of the response is thrown; else the body is deserialized into T.
+        /// </summary>
+        protected async System.Threading.Tasks.Task<ApiResponse<T>> CallApiAsync<T>(ApiRequest localVarRequest)
+        {
+            var localVarHeaderParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var localVarHttpHeaderAccepts = new String[] {
+                "application/json",
+                "text/json",
+                "application/xml",
+                "text/xml"
+            };
+            localVarHeaderParams.Add("Accept", Configuration.ApiClient.SelectHeaderAccept(localVarHttpHeaderAccepts));
+
+            // authentication (Oauth2) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+                localVarHeaderParams["Authorization"] = "Bearer " + Configuration.AccessToken;
+
+            // make the HTTP request
+            IRestResponse localVarResponse = (IRestResponse) await Configuration.ApiClient.CallApiAsync(localVarRequest.LocalVarPath,
+                localVarRequest.Method, localVarRequest.LocalVarQueryParams, localVarRequest.LocalVarPostBody, localVarHeaderParams,
+                new Dictionary<String, String>(), localVarRequest.LocalVarFileParams, localVarRequest.LocalVarPathParams,
+                "application/json").ConfigureAwait(false);
+
+            int localVarStatusCode = (int) localVarResponse.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory(localVarRequest.Operation, localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<T>(localVarStatusCode,
+                localVarResponse.Headers.ToDictionary(x => x.Key, x => x.Value.ToString()),
+                (T) Configuration.ApiClient.Deserialize(localVarResponse, typeof(T)));
         }
     }
 }

@@ -7,11 +7,15 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.Threading;
+using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.AspNetCore.Mvc.ModelBinding;
 using Microsoft.AspNetCore.Routing;
 using Microsoft.Extensions.DependencyInjection;
 
@@ -34,9 +38,52 @@ public static class IxvonixApiServer
         var app = builder.Build();
         var seed = JsonSerializer.Deserialize<Seed>(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "seed.json")));
         var gate = new SemaphoreSlim(1);
+        var images = new Dictionary<string, byte[]>();
+        var lastId = 0;
 
         App FindApp(string appId) => seed.Apps.FirstOrDefault(a => a.AppId == appId);
         Menu FindMenu(int menuId) => seed.Apps.SelectMany(a => a.Menus).FirstOrDefault(m => m.MenuId == menuId);
+        Section FindSection(int menuId, int menuSectionId) =>
+            FindMenu(menuId)?.Sections.FirstOrDefault(s => s.MenuSectionId == menuSectionId);
+
+        // The first file of a multipart request, kept; its url names the hash of its content
+        async Task<string> KeepImage(HttpRequest request)
+        {
+            var file = request.HasFormContentType ? (await request.ReadFormAsync()).Files.FirstOrDefault() : null;
+            if (file == null || file.Length == 0)
+                return null;
+            using var content = new MemoryStream();
+            await file.CopyToAsync(content);
+            var url = $"{request.Scheme}://{request.Host}/images/{Convert.ToHexString(SHA256.HashData(content.ToArray()))}";
+            images[url] = content.ToArray();
+            return url;
+        }
+
+        // With undoAfter, the previous values are put back after that many seconds
+        void UndoAfter(double? seconds, Action undo)
+        {
+            if (seconds != null)
+                Task.Run(async () =>
+                {
+                    await Task.Delay(TimeSpan.FromSeconds(Math.Max(0, seconds.Value)));
+                    await gate.WaitAsync();
+                    try
+                    {
+                        undo();
+                    }
+                    finally
+                    {
+                        gate.Release();
+                    }
+                });
+        }
+
+        Item CopyItem(Item item)
+        {
+            var copy = item.Copy();
+            copy.MenuSectionItemId = ++lastId;
+            return copy;
+        }
 
         // One request at a time. A request that changes a menu adds a checkpoint to it: the name of its route,
         // the time, and the user, whose name is the bearer token (the stand-in does no sign-in).
@@ -88,12 +135,98 @@ public static class IxvonixApiServer
                 : NotFound);
         menu.MapGet("/checkpoints", (int menuId) => FindMenu(menuId) is Menu found ? Data(found.Checkpoints) : NotFound);
 
+        menu.MapPost("/sections", (int menuId, Section body) =>
+        {
+            if (FindMenu(menuId) is not Menu found)
+                return NotFound;
+            var section = new Section { MenuSectionId = ++lastId, Name = body.Name, Description = body.Description };
+            found.Sections.Add(section);
+            Renumber(found.Sections);
+            return Data(section.MenuSectionId.ToString());
+        }).WithName("CreateMenuSection");
+        menu.MapGet("/sections", (int menuId) => FindMenu(menuId) is Menu found ? Data(found.Sections) : NotFound);
+        menu.MapGet("/sections/{menuSectionId}", (int menuId, int menuSectionId) =>
+            FindSection(menuId, menuSectionId) is Section section ? Data(section) : NotFound);
+        menu.MapPut("/sections/{menuSectionId}", (int menuId, int menuSectionId, Section body, double? undoAfter) =>
+        {
+            if (FindSection(menuId, menuSectionId) is not Section section)
+                return NotFound;
+            var (name, description) = (section.Name, section.Description);
+            (section.Name, section.Description) = (body.Name, body.Description);
+            UndoAfter(undoAfter, () => (section.Name, section.Description) = (name, description));
+            return Results.Ok();
+        }).WithName("UpdateMenuSection");
+        menu.MapPost("/sections/{menuSectionId}/clone", (int menuId, int menuSectionId) =>
+        {
+            if (FindSection(menuId, menuSectionId) is not Section section)
+                return NotFound;
+            var sections = FindMenu(menuId).Sections;
+            var copy = section.Copy();
+            copy.MenuSectionId = ++lastId;
+            copy.MenuSectionAvailability = new Availability { AvailableTimes = section.MenuSectionAvailability.AvailableTimes.ToList() };
+            copy.Items = section.Items.Select(CopyItem).ToList();
+            sections.Insert(sections.IndexOf(section) + 1, copy);
+            Renumber(sections);
+            return Data(copy);
+        }).WithName("CloneMenuSection");
+        menu.MapDelete("/sections/{menuSectionId}", (int menuId, int menuSectionId) =>
+        {
+            if (FindSection(menuId, menuSectionId) is not Section section)
+                return NotFound;
+            var sections = FindMenu(menuId).Sections;
+            sections.Remove(section);
+            Renumber(sections);
+            return Results.Ok();
+        }).WithName("DeleteMenuSection");
+        menu.MapPost("/sections/{menuSectionId}/image", async (HttpRequest request, int menuId, int menuSectionId) =>
+        {
+            if (FindSection(menuId, menuSectionId) is not Section section)
+                return NotFound;
+            if (await KeepImage(request) is not string url)
+                return Results.BadRequest();
+            section.ImageUrl = url;
+            return Data(url);
+        }).WithName("UploadMenuSectionImage");
+        menu.MapDelete("/sections/{menuSectionId}/image", (int menuId, int menuSectionId) =>
+        {
+            if (FindSection(menuId, menuSectionId) is not Section section)
+                return NotFound;
+            section.ImageUrl = null;
+            return Results.Ok();
+        }).WithName("DeleteMenuSectionImage");
+        menu.MapPost("/sections/{menuSectionId}/availability", (int menuId, int menuSectionId, Availability body) =>
+        {
+            if (FindSection(menuId, menuSectionId) is not Section section)
+                return NotFound;
+            section.MenuSectionAvailability = new Availability { AvailableTimes = body.AvailableTimes ?? new List<Period>() };
+            return Data(section.MenuSectionId.ToString());
+        }).WithName("CreateMenuSectionAvailability");
+        menu.MapPost("/sections/{menuSectionId}/availability/{dayOfWeek}", (int menuId, int menuSectionId, int dayOfWeek,
+            [FromBody(EmptyBodyBehavior = EmptyBodyBehavior.Allow)] Period period) =>
+        {
+            if (FindSection(menuId, menuSectionId) is not Section section)
+                return NotFound;
+            if (dayOfWeek < 1 || dayOfWeek > 7)
+                return Results.BadRequest();
+            section.MenuSectionAvailability.AvailableTimes.RemoveAll(p => p.DayOfWeek == dayOfWeek);
+            if (period != null)
+                section.MenuSectionAvailability.AvailableTimes.Add(new Period { DayOfWeek = dayOfWeek, TimeFrom = period.TimeFrom, TimeTo = period.TimeTo });
+            return Data(section.MenuSectionId.ToString());
+        }).WithName("CreateMenuAvailabilityForDay");
+
         return app;
     }
 
     private static IResult Data(object data)
     {
         return Results.Ok(new { Data = data });
+    }
+
+    private static void Renumber(IEnumerable<Ordered> list)
+    {
+        var displayOrder = 0;
+        foreach (var entry in list)
+            entry.DisplayOrder = displayOrder++;
     }
 
     private class Seed
@@ -138,6 +271,7 @@ public static class IxvonixApiServer
         public List<string> Stores { get; set; }
         public List<TaxRate> TaxRates { get; set; }
         public List<Checkpoint> Checkpoints { get; set; }
+        public List<Section> Sections { get; } = new List<Section>();
     }
 
     private class TaxRate
@@ -152,5 +286,53 @@ public static class IxvonixApiServer
         public string Name { get; set; }
         public DateTime Time { get; set; }
         public string User { get; set; }
+    }
+
+    private abstract class Ordered
+    {
+        public int DisplayOrder { get; set; }
+    }
+
+    private class Section : Ordered
+    {
+        public int MenuSectionId { get; set; }
+        public string Name { get; set; }
+        public string Description { get; set; }
+        public string ImageUrl { get; set; }
+        public Availability MenuSectionAvailability { get; set; } = new Availability();
+        [JsonIgnore]
+        public List<Item> Items { get; set; } = new List<Item>();
+
+        public Section Copy()
+        {
+            return (Section) MemberwiseClone();
+        }
+    }
+
+    private class Availability
+    {
+        public List<Period> AvailableTimes { get; set; } = new List<Period>();
+    }
+
+    private class Period
+    {
+        public int? DayOfWeek { get; set; }
+        public string TimeFrom { get; set; }
+        public string TimeTo { get; set; }
+    }
+
+    private class Item : Ordered
+    {
+        public int MenuSectionItemId { get; set; }
+        public string Name { get; set; }
+        public string Description { get; set; }
+        public double? Price { get; set; }
+        public string ImageUrl { get; set; }
+        public int? TaxRateId { get; set; }
+
+        public Item Copy()
+        {
+            return (Item) MemberwiseClone();
+        }
     }
 }
