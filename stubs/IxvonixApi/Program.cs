@@ -46,17 +46,31 @@ public static class IxvonixApiServer
         Section FindSection(int menuId, int menuSectionId) =>
             FindMenu(menuId)?.Sections.FirstOrDefault(s => s.MenuSectionId == menuSectionId);
 
-        // The first file of a multipart request, kept; its url names the hash of its content
-        async Task<string> KeepImage(HttpRequest request)
+        Item FindItem(int menuId, int menuSectionId, int menuSectionItemId) =>
+            FindSection(menuId, menuSectionId)?.Items.FirstOrDefault(i => i.MenuSectionItemId == menuSectionItemId);
+
+        // The first file of a multipart request is kept as the image of the menu object; its url names the hash
+        // of its content
+        async Task<IResult> UploadImage(HttpRequest request, MenuObject target)
         {
+            if (target == null)
+                return NotFound;
             var file = request.HasFormContentType ? (await request.ReadFormAsync()).Files.FirstOrDefault() : null;
             if (file == null || file.Length == 0)
-                return null;
+                return Results.BadRequest();
             using var content = new MemoryStream();
             await file.CopyToAsync(content);
-            var url = $"{request.Scheme}://{request.Host}/images/{Convert.ToHexString(SHA256.HashData(content.ToArray()))}";
-            images[url] = content.ToArray();
-            return url;
+            target.ImageUrl = $"{request.Scheme}://{request.Host}/images/{Convert.ToHexString(SHA256.HashData(content.ToArray()))}";
+            images[target.ImageUrl] = content.ToArray();
+            return Data(target.ImageUrl);
+        }
+
+        IResult DeleteImage(MenuObject target)
+        {
+            if (target == null)
+                return NotFound;
+            target.ImageUrl = null;
+            return Results.Ok();
         }
 
         // With undoAfter, the previous values are put back after that many seconds
@@ -178,22 +192,10 @@ public static class IxvonixApiServer
             Renumber(sections);
             return Results.Ok();
         }).WithName("DeleteMenuSection");
-        menu.MapPost("/sections/{menuSectionId}/image", async (HttpRequest request, int menuId, int menuSectionId) =>
-        {
-            if (FindSection(menuId, menuSectionId) is not Section section)
-                return NotFound;
-            if (await KeepImage(request) is not string url)
-                return Results.BadRequest();
-            section.ImageUrl = url;
-            return Data(url);
-        }).WithName("UploadMenuSectionImage");
+        menu.MapPost("/sections/{menuSectionId}/image", (HttpRequest request, int menuId, int menuSectionId) =>
+            UploadImage(request, FindSection(menuId, menuSectionId))).WithName("UploadMenuSectionImage");
         menu.MapDelete("/sections/{menuSectionId}/image", (int menuId, int menuSectionId) =>
-        {
-            if (FindSection(menuId, menuSectionId) is not Section section)
-                return NotFound;
-            section.ImageUrl = null;
-            return Results.Ok();
-        }).WithName("DeleteMenuSectionImage");
+            DeleteImage(FindSection(menuId, menuSectionId))).WithName("DeleteMenuSectionImage");
         menu.MapPost("/sections/{menuSectionId}/availability", (int menuId, int menuSectionId, Availability body) =>
         {
             if (FindSection(menuId, menuSectionId) is not Section section)
@@ -214,6 +216,100 @@ public static class IxvonixApiServer
             return Data(section.MenuSectionId.ToString());
         }).WithName("CreateMenuAvailabilityForDay");
 
+        var items = menu.MapGroup("/sections/{menuSectionId}/items");
+        items.MapPost("", (int menuId, int menuSectionId, Item body) =>
+        {
+            if (FindSection(menuId, menuSectionId) is not Section section)
+                return NotFound;
+            var item = new Item { MenuSectionItemId = ++lastId, Name = body.Name, Description = body.Description, Price = body.Price };
+            section.Items.Add(item);
+            Renumber(section.Items);
+            return Data(item.MenuSectionItemId.ToString());
+        }).WithName("CreateMenuSectionItem");
+        items.MapPost("/fromcatalog", (int menuId, int menuSectionId, CatalogItemsToCreate body) =>
+        {
+            if (FindSection(menuId, menuSectionId) is not Section section)
+                return NotFound;
+            var catalog = seed.Apps.First(a => a.Menus.Contains(FindMenu(menuId))).CatalogItems;
+            var named = body.CatalogItemIds?.Select(id => catalog.FirstOrDefault(c => c.CatalogItemId == id)).ToList();
+            if (named == null || named.Contains(null))
+                return Results.BadRequest();
+            var created = named.Select(c => new Item { MenuSectionItemId = ++lastId, Name = c.Name, Price = c.Price }).ToList();
+            section.Items.AddRange(created);
+            Renumber(section.Items);
+            return Data(String.Join(",", created.Select(i => i.MenuSectionItemId)));
+        }).WithName("CreateMenuSectionItemFromCatalogItems");
+        items.MapGet("", (int menuId, int menuSectionId) =>
+            FindSection(menuId, menuSectionId) is Section section ? Data(section.Items) : NotFound);
+        items.MapGet("/{menuSectionItemId}", (int menuId, int menuSectionId, int menuSectionItemId) =>
+            FindItem(menuId, menuSectionId, menuSectionItemId) is Item item ? Data(item) : NotFound);
+        items.MapPut("/{menuSectionItemId}", (int menuId, int menuSectionId, int menuSectionItemId, Item body, double? undoAfter) =>
+        {
+            if (FindItem(menuId, menuSectionId, menuSectionItemId) is not Item item)
+                return NotFound;
+            var (name, description, price) = (item.Name, item.Description, item.Price);
+            (item.Name, item.Description, item.Price) = (body.Name, body.Description, body.Price);
+            UndoAfter(undoAfter, () => (item.Name, item.Description, item.Price) = (name, description, price));
+            return Results.Ok();
+        }).WithName("UpdateMenuSectionItem");
+        items.MapPost("/{menuSectionItemId}/clone", (int menuId, int menuSectionId, int menuSectionItemId) =>
+        {
+            if (FindItem(menuId, menuSectionId, menuSectionItemId) is not Item item)
+                return NotFound;
+            var list = FindSection(menuId, menuSectionId).Items;
+            var copy = CopyItem(item);
+            list.Insert(list.IndexOf(item) + 1, copy);
+            Renumber(list);
+            return Data(copy);
+        }).WithName("CloneMenuSectionItem");
+        // The item, in whichever section of the menu it is, goes into this section at the destination display order
+        items.MapPost("/{menuSectionItemId}/move/{destinationDisplayOrder}",
+            (int menuId, int menuSectionId, int menuSectionItemId, int destinationDisplayOrder) =>
+        {
+            var from = FindMenu(menuId)?.Sections.FirstOrDefault(s => s.Items.Any(i => i.MenuSectionItemId == menuSectionItemId));
+            if (from == null || FindSection(menuId, menuSectionId) is not Section to)
+                return NotFound;
+            var item = from.Items.First(i => i.MenuSectionItemId == menuSectionItemId);
+            from.Items.Remove(item);
+            to.Items.Insert(Math.Clamp(destinationDisplayOrder, 0, to.Items.Count), item);
+            Renumber(from.Items);
+            Renumber(to.Items);
+            return Results.Ok();
+        }).WithName("MoveMenuItem");
+        items.MapPut("/{menuSectionItemId}/tax/{taxRateId}", (int menuId, int menuSectionId, int menuSectionItemId, int taxRateId) =>
+        {
+            if (FindItem(menuId, menuSectionId, menuSectionItemId) is not Item item)
+                return NotFound;
+            if (taxRateId != 0 && FindMenu(menuId).TaxRates.All(t => t.TaxRateId != taxRateId))
+                return Results.BadRequest();
+            item.TaxRateId = taxRateId == 0 ? null : taxRateId;
+            return Results.Ok();
+        }).WithName("SetSectionItemTax");
+        items.MapPost("/{menuSectionItemId}/image", (HttpRequest request, int menuId, int menuSectionId, int menuSectionItemId) =>
+            UploadImage(request, FindItem(menuId, menuSectionId, menuSectionItemId))).WithName("UploadMenuSectionItemImage");
+        items.MapDelete("/{menuSectionItemId}/image", (int menuId, int menuSectionId, int menuSectionItemId) =>
+            DeleteImage(FindItem(menuId, menuSectionId, menuSectionItemId))).WithName("DeleteMenuSectionItemImage");
+        items.MapDelete("/{menuSectionItemId}", (int menuId, int menuSectionId, int menuSectionItemId) =>
+        {
+            if (FindItem(menuId, menuSectionId, menuSectionItemId) is not Item item)
+                return NotFound;
+            var list = FindSection(menuId, menuSectionId).Items;
+            list.Remove(item);
+            Renumber(list);
+            return Results.Ok();
+        }).WithName("DeleteMenuSectionItem");
+        // The section's items in the order of the ids given, which must be all of them
+        items.MapPut("/displayorders", (int menuId, int menuSectionId, DisplayOrders body) =>
+        {
+            if (FindSection(menuId, menuSectionId) is not Section section)
+                return NotFound;
+            if (body.Ids == null || !body.Ids.Order().SequenceEqual(section.Items.Select(i => i.MenuSectionItemId).Order()))
+                return Results.BadRequest();
+            section.Items = body.Ids.Select(id => section.Items.First(i => i.MenuSectionItemId == id)).ToList();
+            Renumber(section.Items);
+            return Results.Ok();
+        }).WithName("MenuSectionsSetItemDisplayOrders");
+
         return app;
     }
 
@@ -222,7 +318,7 @@ public static class IxvonixApiServer
         return Results.Ok(new { Data = data });
     }
 
-    private static void Renumber(IEnumerable<Ordered> list)
+    private static void Renumber(IEnumerable<MenuObject> list)
     {
         var displayOrder = 0;
         foreach (var entry in list)
@@ -264,6 +360,16 @@ public static class IxvonixApiServer
         public string Metric { get; set; }
     }
 
+    private class CatalogItemsToCreate
+    {
+        public List<string> CatalogItemIds { get; set; }
+    }
+
+    private class DisplayOrders
+    {
+        public List<int> Ids { get; set; }
+    }
+
     private class Menu
     {
         public int MenuId { get; set; }
@@ -288,17 +394,17 @@ public static class IxvonixApiServer
         public string User { get; set; }
     }
 
-    private abstract class Ordered
+    private abstract class MenuObject
     {
         public int DisplayOrder { get; set; }
+        public string ImageUrl { get; set; }
     }
 
-    private class Section : Ordered
+    private class Section : MenuObject
     {
         public int MenuSectionId { get; set; }
         public string Name { get; set; }
         public string Description { get; set; }
-        public string ImageUrl { get; set; }
         public Availability MenuSectionAvailability { get; set; } = new Availability();
         [JsonIgnore]
         public List<Item> Items { get; set; } = new List<Item>();
@@ -321,13 +427,12 @@ public static class IxvonixApiServer
         public string TimeTo { get; set; }
     }
 
-    private class Item : Ordered
+    private class Item : MenuObject
     {
         public int MenuSectionItemId { get; set; }
         public string Name { get; set; }
         public string Description { get; set; }
         public double? Price { get; set; }
-        public string ImageUrl { get; set; }
         public int? TaxRateId { get; set; }
 
         public Item Copy()

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using Ixvonix.Api;
 using Ixvonix.Client;
 using Ixvonix.Model;
-using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Ixvonix.Tests
@@ -24,8 +23,7 @@ namespace Ixvonix.Tests
 
         private int CreateSection(string name, string description = null)
         {
-            var result = (JObject) _api.CreateMenuSection(1, new MenuSectionBase { Name = name, Description = description });
-            return int.Parse((string) result["Data"]);
+            return StandInServer.Id(_api.CreateMenuSection(1, new MenuSectionBase { Name = name, Description = description }));
         }
 
         [Fact]

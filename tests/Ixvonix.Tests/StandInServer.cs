@@ -2,6 +2,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Ixvonix.Client;
 using Microsoft.AspNetCore.Builder;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Ixvonix.Tests
@@ -24,6 +25,14 @@ namespace Ixvonix.Tests
         public async Task DisposeAsync()
         {
             await _app.DisposeAsync();
+        }
+
+        /// <summary>
+        /// The new id that a create operation's {"Data": "id"} gives
+        /// </summary>
+        public static int Id(object createResult)
+        {
+            return int.Parse((string) ((JObject) createResult)["Data"]);
         }
     }
 }
