@@ -46,6 +46,7 @@ public static class IxvonixApiServer
         Section FindSection(int menuId, int menuSectionId) =>
             FindMenu(menuId)?.Sections.FirstOrDefault(s => s.MenuSectionId == menuSectionId);
 
+        Zone FindZone(int menuId, int menuZoneId) => FindMenu(menuId)?.Zones.FirstOrDefault(z => z.MenuZoneId == menuZoneId);
         Item FindItem(int menuId, int menuSectionId, int menuSectionItemId) =>
             FindSection(menuId, menuSectionId)?.Items.FirstOrDefault(i => i.MenuSectionItemId == menuSectionItemId);
 
@@ -216,6 +217,74 @@ public static class IxvonixApiServer
             return Data(section.MenuSectionId.ToString());
         }).WithName("CreateMenuAvailabilityForDay");
 
+        menu.MapPost("/zones", (int menuId, Zone body) =>
+        {
+            if (FindMenu(menuId) is not Menu found)
+                return NotFound;
+            var zone = new Zone { MenuZoneId = ++lastId, Name = body.Name, Description = body.Description };
+            found.Zones.Add(zone);
+            Renumber(found.Zones);
+            return Data(zone);
+        }).WithName("AddMenuZone");
+        menu.MapGet("/zones", (int menuId) => FindMenu(menuId) is Menu found ? Data(found.Zones) : NotFound);
+        menu.MapGet("/zones/{menuZoneId}", (int menuId, int menuZoneId) =>
+            FindZone(menuId, menuZoneId) is Zone zone ? Data(zone) : NotFound);
+        menu.MapPut("/zones/{menuZoneId}", (int menuId, int menuZoneId, Zone body) =>
+        {
+            if (FindZone(menuId, menuZoneId) is not Zone zone)
+                return NotFound;
+            (zone.Name, zone.Description) = (body.Name, body.Description);
+            return Results.Ok();
+        }).WithName("UpdateMenuZone");
+        menu.MapPut("/zones/{menuZoneId}/name", (int menuId, int menuZoneId, [FromBody] string name) =>
+        {
+            if (FindZone(menuId, menuZoneId) is not Zone zone)
+                return NotFound;
+            zone.Name = name;
+            return Results.Ok();
+        }).WithName("SetMenuZoneName");
+        menu.MapPut("/zones/{menuZoneId}/description", (int menuId, int menuZoneId, [FromBody] string description) =>
+        {
+            if (FindZone(menuId, menuZoneId) is not Zone zone)
+                return NotFound;
+            zone.Description = description;
+            return Results.Ok();
+        }).WithName("SetMenuZoneDescription");
+        // The two zones swap their places
+        menu.MapPost("/zones/{menuZoneId}/flip/{menuZoneI2}", (int menuId, int menuZoneId, int menuZoneI2) =>
+        {
+            if (FindZone(menuId, menuZoneId) is not Zone zone || FindZone(menuId, menuZoneI2) is not Zone other)
+                return NotFound;
+            var zones = FindMenu(menuId).Zones;
+            var (place, otherPlace) = (zones.IndexOf(zone), zones.IndexOf(other));
+            (zones[place], zones[otherPlace]) = (other, zone);
+            Renumber(zones);
+            return Results.Ok();
+        }).WithName("FlipMenuZones");
+        menu.MapPut("/zones/{menuZoneId}/sections/{menuSectionId}", (int menuId, int menuZoneId, int menuSectionId) =>
+        {
+            if (FindZone(menuId, menuZoneId) == null || FindSection(menuId, menuSectionId) is not Section section)
+                return NotFound;
+            section.MenuZoneId = menuZoneId;
+            return Results.Ok();
+        }).WithName("SetMenuSectionMenuZone");
+        menu.MapPost("/zones/{menuZoneId}/image", (HttpRequest request, int menuId, int menuZoneId) =>
+            UploadImage(request, FindZone(menuId, menuZoneId))).WithName("UploadMenuZoneImage");
+        menu.MapDelete("/zones/{menuZoneId}/image", (int menuId, int menuZoneId) =>
+            DeleteImage(FindZone(menuId, menuZoneId))).WithName("DeleteMenuZoneImage");
+        // A deleted zone's sections are left without a zone
+        menu.MapDelete("/zones/{menuZoneId}", (int menuId, int menuZoneId) =>
+        {
+            if (FindZone(menuId, menuZoneId) is not Zone zone)
+                return NotFound;
+            var found = FindMenu(menuId);
+            found.Zones.Remove(zone);
+            Renumber(found.Zones);
+            foreach (var section in found.Sections.Where(s => s.MenuZoneId == menuZoneId))
+                section.MenuZoneId = null;
+            return Results.Ok();
+        }).WithName("DeleteMenuZone");
+
         var items = menu.MapGroup("/sections/{menuSectionId}/items");
         items.MapPost("", (int menuId, int menuSectionId, Item body) =>
         {
@@ -378,6 +447,7 @@ public static class IxvonixApiServer
         public List<TaxRate> TaxRates { get; set; }
         public List<Checkpoint> Checkpoints { get; set; }
         public List<Section> Sections { get; } = new List<Section>();
+        public List<Zone> Zones { get; } = new List<Zone>();
     }
 
     private class TaxRate
@@ -406,6 +476,7 @@ public static class IxvonixApiServer
         public string Name { get; set; }
         public string Description { get; set; }
         public Availability MenuSectionAvailability { get; set; } = new Availability();
+        public int? MenuZoneId { get; set; }
         [JsonIgnore]
         public List<Item> Items { get; set; } = new List<Item>();
 
@@ -413,6 +484,13 @@ public static class IxvonixApiServer
         {
             return (Section) MemberwiseClone();
         }
+    }
+
+    private class Zone : MenuObject
+    {
+        public int MenuZoneId { get; set; }
+        public string Name { get; set; }
+        public string Description { get; set; }
     }
 
     private class Availability
