@@ -15,12 +15,6 @@ namespace Ixvonix.Model {
         public string Name { get; set; }
 
         /// <summary>
-        /// Gets or Sets Description
-        /// </summary>
-        [DataMember(Name="Description", EmitDefaultValue=false)]
-        public string Description { get; set; }
-
-        /// <summary>
         /// Gets or Sets Price
         /// </summary>
         [DataMember(Name="Price", EmitDefaultValue=false)]

@@ -45,10 +45,9 @@ public static class IxvonixApiServer
         Menu FindMenu(int menuId) => seed.Apps.SelectMany(a => a.Menus).FirstOrDefault(m => m.MenuId == menuId);
         Section FindSection(int menuId, int menuSectionId) =>
             FindMenu(menuId)?.Sections.FirstOrDefault(s => s.MenuSectionId == menuSectionId);
-
-        Zone FindZone(int menuId, int menuZoneId) => FindMenu(menuId)?.Zones.FirstOrDefault(z => z.MenuZoneId == menuZoneId);
         Item FindItem(int menuId, int menuSectionId, int menuSectionItemId) =>
             FindSection(menuId, menuSectionId)?.Items.FirstOrDefault(i => i.MenuSectionItemId == menuSectionItemId);
+        Zone FindZone(int menuId, int menuZoneId) => FindMenu(menuId)?.Zones.FirstOrDefault(z => z.MenuZoneId == menuZoneId);
 
         // The first file of a multipart request is kept as the image of the menu object; its url names the hash
         // of its content
@@ -290,7 +289,7 @@ public static class IxvonixApiServer
         {
             if (FindSection(menuId, menuSectionId) is not Section section)
                 return NotFound;
-            var item = new Item { MenuSectionItemId = ++lastId, Name = body.Name, Description = body.Description, Price = body.Price };
+            var item = new Item { MenuSectionItemId = ++lastId, Name = body.Name, Price = body.Price };
             section.Items.Add(item);
             Renumber(section.Items);
             return Data(item.MenuSectionItemId.ToString());
@@ -316,9 +315,9 @@ public static class IxvonixApiServer
         {
             if (FindItem(menuId, menuSectionId, menuSectionItemId) is not Item item)
                 return NotFound;
-            var (name, description, price) = (item.Name, item.Description, item.Price);
-            (item.Name, item.Description, item.Price) = (body.Name, body.Description, body.Price);
-            UndoAfter(undoAfter, () => (item.Name, item.Description, item.Price) = (name, description, price));
+            var (name, price) = (item.Name, item.Price);
+            (item.Name, item.Price) = (body.Name, body.Price);
+            UndoAfter(undoAfter, () => (item.Name, item.Price) = (name, price));
             return Results.Ok();
         }).WithName("UpdateMenuSectionItem");
         items.MapPost("/{menuSectionItemId}/clone", (int menuId, int menuSectionId, int menuSectionItemId) =>
@@ -509,7 +508,6 @@ public static class IxvonixApiServer
     {
         public int MenuSectionItemId { get; set; }
         public string Name { get; set; }
-        public string Description { get; set; }
         public double? Price { get; set; }
         public int? TaxRateId { get; set; }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
@@ -73,8 +74,9 @@ namespace Ixvonix.Tests
         public async Task UpdateMenuSectionWithUndoAfterPutsThePreviousValuesBack()
         {
             var id = CreateSection("Salads", "Green");
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE"); // undoAfter goes in the invariant culture all the same
 
-            await _api.UpdateMenuSectionAsync(1, id, new MenuSectionBase { Name = "Bowls" }, undoAfter: 0.3);
+            await _api.UpdateMenuSectionAsync(1, id, new MenuSectionBase { Name = "Bowls" }, undoAfter: 1.5);
 
             Assert.Equal("Bowls", _api.GetMenuSectionById(1, id).Data.Name);
             var deadline = DateTime.UtcNow.AddSeconds(10);
