@@ -9,6 +9,6 @@ var menusApi = new MenusApi(new Configuration { BasePath = args[0] });
 foreach (var menu in (await menusApi.GetMenusByAppIdAsync(args[1])).Data)
 {
     var stores = (await menusApi.GetMenuStoreNamesAsync(menu.MenuId)).Data.SelectMany(s => s.StoreNames);
-    var rates = (await menusApi.GetMenuTaxDetailsAsync(menu.MenuId)).Data.Select(r => $"{r.Name} {r.Percentage * 100}%");
+    var rates = (await menusApi.GetMenuTaxDetailsAsync(menu.MenuId)).Data.Select(r => $"{r.Name} {r.Percentage:0.###%}");
     Console.WriteLine($"{menu.Name}: stores {String.Join(", ", stores)}; tax rates {String.Join(", ", rates)}");
 }

@@ -90,7 +90,7 @@ namespace Ixvonix.Client
                 "application/xml",
                 "text/xml"
             };
-            localVarHeaderParams.Add("Accept", Configuration.ApiClient.SelectHeaderAccept(localVarHttpHeaderAccepts));
+            localVarHeaderParams["Accept"] = Configuration.ApiClient.SelectHeaderAccept(localVarHttpHeaderAccepts);
 
             // authentication (Oauth2) required
             if (!String.IsNullOrEmpty(Configuration.AccessToken))

@@ -132,7 +132,8 @@ public static class IxvonixApiServer
                 ? Data(new
                 {
                     DataPoints = found.Telemetry
-                        .Where(r => r.Timestamp >= (query.From ?? DateTime.MinValue) && r.Timestamp <= (query.To ?? DateTime.MaxValue))
+                        .Where(r => r.Timestamp >= (query.From?.ToUniversalTime() ?? DateTime.MinValue)
+                            && r.Timestamp <= (query.To?.ToUniversalTime() ?? DateTime.MaxValue))
                         .Where(r => query.Metric == null || r.Metric == query.Metric)
                         .OrderBy(r => r.Timestamp)
                 })

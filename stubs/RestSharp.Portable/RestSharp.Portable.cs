@@ -101,7 +101,9 @@ namespace RestSharp.Portable
         internal HttpRequestMessage ToHttpRequestMessage(Uri baseUrl)
         {
             var query = _query.Count == 0 ? "" : "?" + String.Join("&", _query);
-            var message = new HttpRequestMessage(new HttpMethod(_method.ToString()), new Uri(baseUrl, _resource + query));
+            // the resource goes below the base url's own path, so that path is made to end in a slash
+            var message = new HttpRequestMessage(new HttpMethod(_method.ToString()),
+                new Uri(new Uri(baseUrl.AbsoluteUri.TrimEnd('/') + "/"), _resource + query));
             foreach (var header in _headers)
                 message.Headers.TryAddWithoutValidation(header.Key, header.Value);
             if (_form.Count > 0 || _files.Count > 0)
@@ -110,7 +112,7 @@ namespace RestSharp.Portable
                 foreach (var field in _form)
                     multipart.Add(new StringContent(field.Value), field.Key);
                 foreach (var file in _files)
-                    multipart.Add(new ByteArrayContent(file.Data), file.Name, file.FileName);
+                    multipart.Add(new ByteArrayContent(file.Data), file.Name, file.FileName ?? file.Name);
                 message.Content = multipart;
             }
             else if (_body != null)

@@ -25,6 +25,8 @@ namespace Ixvonix.Tests
             Assert.Equal("mqtts://kiosk-iot.ixvonix.test:8883", settings.Endpoint);
             Assert.Equal("kiosk-dublin", settings.Username);
             Assert.Equal("stand-in-secret", settings.Password);
+            _api.Configuration.AddDefaultHeader("Accept", "application/json");
+            Assert.Equal("kiosk-dublin", _api.GetKioskIotConnection().Data.Username);
         }
 
         [Fact]
@@ -41,6 +43,9 @@ namespace Ixvonix.Tests
 
             Assert.Equal(new double?[] { 19.5, 21.5 }, points.Select(p => p.Value));
             Assert.Equal(new[] { 8, 9 }, points.Select(p => p.Timestamp.Value.Hour));
+            query.From = query.From.Value.ToLocalTime(); // the same range in local time
+            query.To = query.To.Value.ToLocalTime();
+            Assert.Equal(points.Select(p => p.Value), (await _api.QueryTelemetrySeriesAsync("ix-dublin", query)).Data.DataPoints.Select(p => p.Value));
         }
 
         [Fact]

@@ -33,6 +33,8 @@ namespace Ixvonix.Tests
             var id = CreateSection("Drinks");
 
             Assert.Equal("Drinks", _api.GetMenuSectionById(1, id).Data.Name);
+            _api.Configuration.AddDefaultHeader("Accept", "application/json");
+            Assert.Equal("Drinks", _api.GetMenuSectionById(1, id).Data.Name);
         }
 
         [Fact]

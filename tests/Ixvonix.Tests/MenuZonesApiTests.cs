@@ -127,6 +127,9 @@ namespace Ixvonix.Tests
                 new List<HttpPostedFileBase> { new HttpPostedFileBase { FileName = "rooftop.gif", InputStream = new MemoryStream(image) } }, "1");
 
             Assert.EndsWith("/images/" + Convert.ToHexString(SHA256.HashData(image)), _api.GetMenuZone(1, id).Data.ImageUrl);
+            var unnamed = new byte[] { 0x47, 0x49, 0x46, 1 };
+            _api.UploadMenuZoneImage(id, new List<HttpPostedFileBase> { new HttpPostedFileBase { InputStream = new MemoryStream(unnamed) } }, "1");
+            Assert.EndsWith("/images/" + Convert.ToHexString(SHA256.HashData(unnamed)), _api.GetMenuZone(1, id).Data.ImageUrl);
         }
 
         [Fact]

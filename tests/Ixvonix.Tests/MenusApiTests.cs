@@ -30,6 +30,8 @@ namespace Ixvonix.Tests
             var stores = (await _api.GetMenuStoreNamesAsync(1)).Data.Single();
 
             Assert.Equal(new[] { "Docklands", "Temple Bar" }, stores.StoreNames);
+            _api.Configuration.AddDefaultHeader("Accept", "application/json");
+            Assert.Equal(stores.StoreNames, (await _api.GetMenuStoreNamesAsync(1)).Data.Single().StoreNames);
         }
 
         [Fact]
@@ -54,6 +56,16 @@ namespace Ixvonix.Tests
         public async Task AnUnknownMenusErrorStatusComesBackAsApiException()
         {
             var error = await Assert.ThrowsAsync<ApiException>(() => _api.GetMenuStoreNamesAsync(999));
+
+            Assert.Equal(404, error.ErrorCode);
+        }
+
+        [Fact]
+        public async Task TheOperationsPathGoesBelowTheBasePathsOwnPath()
+        {
+            var api = new MenusApi(new Configuration { BasePath = _api.GetBasePath() + "elsewhere" });
+
+            var error = await Assert.ThrowsAsync<ApiException>(() => api.GetMenuStoreNamesAsync(1));
 
             Assert.Equal(404, error.ErrorCode);
         }

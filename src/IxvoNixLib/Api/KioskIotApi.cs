@@ -127,7 +127,7 @@ namespace Ixvonix.Api
             };
             String httpHeaderAccept = this.Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
             if (httpHeaderAccept != null)
-                headerParams.Add("Accept", httpHeaderAccept);
+                headerParams["Accept"] = httpHeaderAccept;
 
             // authentication (oauth) required
 
@@ -198,7 +198,7 @@ namespace Ixvonix.Api
             };
             String httpHeaderAccept = this.Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
             if (httpHeaderAccept != null)
-                headerParams.Add("Accept", httpHeaderAccept);
+                headerParams["Accept"] = httpHeaderAccept;
 
             // authentication (oauth) required
 
@@ -284,7 +284,7 @@ namespace Ixvonix.Api
             };
             String httpHeaderAccept = this.Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
             if (httpHeaderAccept != null)
-                headerParams.Add("Accept", httpHeaderAccept);
+                headerParams["Accept"] = httpHeaderAccept;
 
             if (appId != null) pathParams.Add("appId", this.Configuration.ApiClient.ParameterToString(appId)); // path parameter
             if (queryParams != null && queryParams.GetType() != typeof(byte[])) {
@@ -378,7 +378,7 @@ namespace Ixvonix.Api
             };
             String httpHeaderAccept = this.Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
             if (httpHeaderAccept != null)
-                headerParams.Add("Accept", httpHeaderAccept);
+                headerParams["Accept"] = httpHeaderAccept;
 
             if (appId != null) pathParams.Add("appId", this.Configuration.ApiClient.ParameterToString(appId)); // path parameter
             if (queryParams != null && queryParams.GetType() != typeof(byte[])) {
