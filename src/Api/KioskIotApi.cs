@@ -104,8 +104,8 @@ namespace Ixvonix.Api
             // create path and map variables
             var path = "./api/v1.0/kioskiot/connect";
 
-            // query params
-            var queryParams = new Dictionary<String, String>();
+            // path params
+            var pathParams = new Dictionary<String, String>();
             var queryParamsList = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(this.Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
@@ -137,7 +137,7 @@ namespace Ixvonix.Api
 
             // make the HTTP request
             IRestResponse response = (IRestResponse) this.Configuration.ApiClient.CallApi(path, 
-                Method.POST, queryParamsList, postBody, headerParams, formParams, fileParams, queryParams, httpContentType);
+                Method.POST, queryParamsList, postBody, headerParams, formParams, fileParams, pathParams, httpContentType);
 
             int statusCode = (int) response.StatusCode;
 
@@ -174,8 +174,8 @@ namespace Ixvonix.Api
             // create path and map variables
             var path = "./api/v1.0/kioskiot/connect";
 
-            // query params
-            var queryParams = new Dictionary<String, String>();
+            // path params
+            var pathParams = new Dictionary<String, String>();
             var queryParamsList = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(this.Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
@@ -209,7 +209,7 @@ namespace Ixvonix.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) await this.Configuration.ApiClient.CallApiAsync(path, 
                 Method.POST, queryParamsList, postBody, headerParams, formParams, fileParams, 
-                queryParams, httpContentType);
+                pathParams, httpContentType);
 
             int statusCode = (int) response.StatusCode;
 

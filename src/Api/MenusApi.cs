@@ -40,10 +40,10 @@ namespace Ixvonix.Api
 
             var localVarPath = "./api/v1.0/menus/{menuId}/stores";
             var localVarPathParams = new Dictionary<String, String>();
-            var localVarPathParamsLst = new List<KeyValuePair<String, String>>();
+            var localVarQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var localVarQueryParams = new Dictionary<String, String>();
-            var localVarFormParams = new Dictionary<String, RestSharp.Portable.FileParameter>();
+            var localVarFormParams = new Dictionary<String, String>();
+            var localVarFileParams = new Dictionary<String, RestSharp.Portable.FileParameter>();
             Object localVarPostBody = null;
             var localVarHttpHeaderAccepts = new String[] {
                 "application/json",
@@ -69,7 +69,7 @@ namespace Ixvonix.Api
 
             // make the HTTP request
             IRestResponse localVarResponse = (IRestResponse) await Configuration.ApiClient.CallApiAsync(localVarPath,
-                Method.GET, localVarPathParamsLst, localVarPostBody, localVarHeaderParams, localVarQueryParams, localVarFormParams,  localVarPathParams,localVarHttpContentType);
+                Method.GET, localVarQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams,  localVarPathParams,localVarHttpContentType);
 
             int localVarStatusCode = (int) localVarResponse.StatusCode;
 
@@ -113,10 +113,10 @@ namespace Ixvonix.Api
 
             var localVarPath = "./api/v1.0/menus/{menuId}/tax";
             var localVarPathParams = new Dictionary<String, String>();
-            var localVarPathParamsLst = new List<KeyValuePair<String, String>>();
+            var localVarQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var localVarQueryParams = new Dictionary<String, String>();
-            var localVarFormParams = new Dictionary<String, RestSharp.Portable.FileParameter>();
+            var localVarFormParams = new Dictionary<String, String>();
+            var localVarFileParams = new Dictionary<String, RestSharp.Portable.FileParameter>();
             Object localVarPostBody = null;
             var localVarHttpHeaderAccepts = new String[] {
                 "application/json",
@@ -142,7 +142,7 @@ namespace Ixvonix.Api
 
             // make the HTTP request
             IRestResponse localVarResponse = (IRestResponse) await Configuration.ApiClient.CallApiAsync(localVarPath,
-                Method.GET, localVarPathParamsLst, localVarPostBody, localVarHeaderParams, localVarQueryParams, localVarFormParams,  localVarPathParams,localVarHttpContentType);
+                Method.GET, localVarQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams,  localVarPathParams,localVarHttpContentType);
 
             int localVarStatusCode = (int) localVarResponse.StatusCode;
 
@@ -186,10 +186,10 @@ namespace Ixvonix.Api
 
             var localVarPath = "./api/v1.0/{appId}/menus";
             var localVarPathParams = new Dictionary<String, String>();
-            var localVarPathParamsLst = new List<KeyValuePair<String, String>>();
+            var localVarQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var localVarQueryParams = new Dictionary<String, String>();
-            var localVarFormParams = new Dictionary<String, RestSharp.Portable.FileParameter>();
+            var localVarFormParams = new Dictionary<String, String>();
+            var localVarFileParams = new Dictionary<String, RestSharp.Portable.FileParameter>();
             Object localVarPostBody = null;
             var localVarHttpHeaderAccepts = new String[] {
                 "application/json",
@@ -215,7 +215,7 @@ namespace Ixvonix.Api
 
             // make the HTTP request
             IRestResponse localVarResponse = (IRestResponse) await Configuration.ApiClient.CallApiAsync(localVarPath,
-                Method.GET, localVarPathParamsLst, localVarPostBody, localVarHeaderParams, localVarQueryParams, localVarFormParams,  localVarPathParams,localVarHttpContentType);
+                Method.GET, localVarQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams,  localVarPathParams,localVarHttpContentType);
 
             int localVarStatusCode = (int) localVarResponse.StatusCode;
 
@@ -259,10 +259,10 @@ namespace Ixvonix.Api
 
             var localVarPath = "./api/v1.0/menus/{menuId}/checkpoints";
             var localVarPathParams = new Dictionary<String, String>();
-            var localVarPathParamsLst = new List<KeyValuePair<String, String>>();
+            var localVarQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var localVarQueryParams = new Dictionary<String, String>();
-            var localVarFormParams = new Dictionary<String, RestSharp.Portable.FileParameter>();
+            var localVarFormParams = new Dictionary<String, String>();
+            var localVarFileParams = new Dictionary<String, RestSharp.Portable.FileParameter>();
             Object localVarPostBody = null;
             var localVarHttpHeaderAccepts = new String[] {
                 "application/json",
@@ -288,7 +288,7 @@ namespace Ixvonix.Api
 
             // make the HTTP request
             IRestResponse localVarResponse = (IRestResponse) await Configuration.ApiClient.CallApiAsync(localVarPath,
-                Method.GET, localVarPathParamsLst, localVarPostBody, localVarHeaderParams, localVarQueryParams, localVarFormParams,  localVarPathParams,localVarHttpContentType);
+                Method.GET, localVarQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams,  localVarPathParams,localVarHttpContentType);
 
             int localVarStatusCode = (int) localVarResponse.StatusCode;
 
