@@ -64,24 +64,24 @@ namespace Ixvonix.Client
         /// <summary>
         /// Starts the request of one of this API's operations
         /// </summary>
-        protected ApiRequest Request(String operation, Method method, String localVarPath)
+        protected ApiRequest Request(String operation, Method method, String path)
         {
-            return new ApiRequest(Configuration.ApiClient, GetType().Name, operation, method, localVarPath);
+            return new ApiRequest(Configuration.ApiClient, GetType().Name, operation, method, path);
         }
 
         /// <summary>
         /// Makes the HTTP request of an operation (Sync)
         /// </summary>
-        protected ApiResponse<T> CallApi<T>(ApiRequest localVarRequest)
+        protected ApiResponse<T> CallApi<T>(ApiRequest request)
         {
-            return CallApiAsync<T>(localVarRequest).GetAwaiter().GetResult();
+            return CallApiAsync<T>(request).GetAwaiter().GetResult();
         }
 
         /// <summary>
         /// Makes the HTTP request of an operation, with the default header, the Accept header and the access token.
         /// The exception that ExceptionFactory makes of the response is thrown; else the body is deserialized into T.
         /// </summary>
-        protected async System.Threading.Tasks.Task<ApiResponse<T>> CallApiAsync<T>(ApiRequest localVarRequest)
+        protected async System.Threading.Tasks.Task<ApiResponse<T>> CallApiAsync<T>(ApiRequest request)
         {
             var localVarHeaderParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var localVarHttpHeaderAccepts = new String[] {
@@ -97,16 +97,16 @@ namespace Ixvonix.Client
                 localVarHeaderParams["Authorization"] = "Bearer " + Configuration.AccessToken;
 
             // make the HTTP request
-            IRestResponse localVarResponse = (IRestResponse) await Configuration.ApiClient.CallApiAsync(localVarRequest.LocalVarPath,
-                localVarRequest.Method, localVarRequest.LocalVarQueryParams, localVarRequest.LocalVarPostBody, localVarHeaderParams,
-                new Dictionary<String, String>(), localVarRequest.LocalVarFileParams, localVarRequest.LocalVarPathParams,
+            IRestResponse localVarResponse = (IRestResponse) await Configuration.ApiClient.CallApiAsync(request.Path,
+                request.Method, request.QueryParams, request.PostBody, localVarHeaderParams,
+                new Dictionary<String, String>(), request.FileParams, request.PathParams,
                 "application/json").ConfigureAwait(false);
 
             int localVarStatusCode = (int) localVarResponse.StatusCode;
 
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory(localVarRequest.Operation, localVarResponse);
+                Exception exception = ExceptionFactory(request.Operation, localVarResponse);
                 if (exception != null) throw exception;
             }
 

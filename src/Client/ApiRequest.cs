@@ -17,22 +17,22 @@ namespace Ixvonix.Client
         /// <summary>
         /// Initializes a new instance of the <see cref="ApiRequest" /> class for an operation of the API apiName.
         /// </summary>
-        public ApiRequest(ApiClient apiClient, String apiName, String operation, Method method, String localVarPath)
+        public ApiRequest(ApiClient apiClient, String apiName, String operation, Method method, String path)
         {
             _apiClient = apiClient;
             _caller = apiName + "->" + operation;
             Operation = operation;
             Method = method;
-            LocalVarPath = localVarPath;
+            Path = path;
         }
 
         public String Operation { get; private set; }
         public Method Method { get; private set; }
-        public String LocalVarPath { get; private set; }
-        public Dictionary<String, String> LocalVarPathParams { get; } = new Dictionary<String, String>();
-        public List<KeyValuePair<String, String>> LocalVarQueryParams { get; } = new List<KeyValuePair<String, String>>();
-        public Dictionary<String, FileParameter> LocalVarFileParams { get; } = new Dictionary<String, FileParameter>();
-        public Object LocalVarPostBody { get; private set; }
+        public String Path { get; private set; }
+        public Dictionary<String, String> PathParams { get; } = new Dictionary<String, String>();
+        public List<KeyValuePair<String, String>> QueryParams { get; } = new List<KeyValuePair<String, String>>();
+        public Dictionary<String, FileParameter> FileParams { get; } = new Dictionary<String, FileParameter>();
+        public Object PostBody { get; private set; }
 
         /// <summary>
         /// Verifies that the required parameter is set
@@ -49,7 +49,7 @@ namespace Ixvonix.Client
         /// </summary>
         public ApiRequest PathParam(String name, Object value)
         {
-            Required(name, value).LocalVarPathParams.Add(name, _apiClient.ParameterToString(value));
+            Required(name, value).PathParams.Add(name, _apiClient.ParameterToString(value));
             return this;
         }
 
@@ -59,7 +59,7 @@ namespace Ixvonix.Client
         public ApiRequest QueryParam(String name, Object value)
         {
             if (value != null)
-                LocalVarQueryParams.Add(new KeyValuePair<String, String>(name, _apiClient.ParameterToString(value)));
+                QueryParams.Add(new KeyValuePair<String, String>(name, _apiClient.ParameterToString(value)));
             return this;
         }
 
@@ -71,7 +71,7 @@ namespace Ixvonix.Client
             if (required)
                 Required(name, value);
             if (value != null)
-                LocalVarPostBody = _apiClient.Serialize(value);
+                PostBody = _apiClient.Serialize(value);
             return this;
         }
 
@@ -84,7 +84,7 @@ namespace Ixvonix.Client
             {
                 Required(name, value);
                 value.CopyTo(content);
-                LocalVarFileParams.Add(name + LocalVarFileParams.Count, FileParameter.Create(name, content.ToArray(), fileName));
+                FileParams.Add(name + FileParams.Count, FileParameter.Create(name, content.ToArray(), fileName));
             }
             return this;
         }
