@@ -69,20 +69,20 @@ namespace Ixvonix.Api
         /// </summary>
         /// <exception cref="Ixvonix.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="menuZoneId"></param>
-        /// <param name="menuZoneI2"></param>
+        /// <param name="menuZoneId2"></param>
         /// <param name="menuId"></param>
         /// <returns></returns>
-        void FlipMenuZones(int? menuZoneId, int? menuZoneI2, string menuId);
+        void FlipMenuZones(int? menuZoneId, int? menuZoneId2, string menuId);
 
         /// <summary>
         /// 
         /// </summary>
         /// <exception cref="Ixvonix.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="menuZoneId"></param>
-        /// <param name="menuZoneI2"></param>
+        /// <param name="menuZoneId2"></param>
         /// <param name="menuId"></param>
         /// <returns>ApiResponse of Object(void)</returns>
-        ApiResponse<object> FlipMenuZonesWithHttpInfo(int? menuZoneId, int? menuZoneI2, string menuId);
+        ApiResponse<object> FlipMenuZonesWithHttpInfo(int? menuZoneId, int? menuZoneId2, string menuId);
         /// <summary>
         /// 
         /// </summary>
@@ -268,20 +268,20 @@ namespace Ixvonix.Api
         /// </summary>
         /// <exception cref="Ixvonix.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="menuZoneId"></param>
-        /// <param name="menuZoneI2"></param>
+        /// <param name="menuZoneId2"></param>
         /// <param name="menuId"></param>
         /// <returns>Task of void</returns>
-        System.Threading.Tasks.Task FlipMenuZonesAsync(int? menuZoneId, int? menuZoneI2, string menuId);
+        System.Threading.Tasks.Task FlipMenuZonesAsync(int? menuZoneId, int? menuZoneId2, string menuId);
 
         /// <summary>
         /// 
         /// </summary>
         /// <exception cref="Ixvonix.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="menuZoneId"></param>
-        /// <param name="menuZoneI2"></param>
+        /// <param name="menuZoneId2"></param>
         /// <param name="menuId"></param>
         /// <returns>Task of ApiResponse</returns>
-        System.Threading.Tasks.Task<ApiResponse<object>> FlipMenuZonesAsyncWithHttpInfo(int? menuZoneId, int? menuZoneI2, string menuId);
+        System.Threading.Tasks.Task<ApiResponse<object>> FlipMenuZonesAsyncWithHttpInfo(int? menuZoneId, int? menuZoneId2, string menuId);
         /// <summary>
         /// 
         /// </summary>
@@ -511,30 +511,30 @@ namespace Ixvonix.Api
                 .PathParam("menuZoneId", menuZoneId).PathParam("menuId", menuId);
         }
 
-        public void FlipMenuZones(int? menuZoneId, int? menuZoneI2, string menuId)
+        public void FlipMenuZones(int? menuZoneId, int? menuZoneId2, string menuId)
         {
-            FlipMenuZonesWithHttpInfo(menuZoneId, menuZoneI2, menuId);
+            FlipMenuZonesWithHttpInfo(menuZoneId, menuZoneId2, menuId);
         }
 
-        public ApiResponse<object> FlipMenuZonesWithHttpInfo(int? menuZoneId, int? menuZoneI2, string menuId)
+        public ApiResponse<object> FlipMenuZonesWithHttpInfo(int? menuZoneId, int? menuZoneId2, string menuId)
         {
-            return CallApi<object>(FlipMenuZonesRequest(menuZoneId, menuZoneI2, menuId));
+            return CallApi<object>(FlipMenuZonesRequest(menuZoneId, menuZoneId2, menuId));
         }
 
-        public async System.Threading.Tasks.Task FlipMenuZonesAsync(int? menuZoneId, int? menuZoneI2, string menuId)
+        public async System.Threading.Tasks.Task FlipMenuZonesAsync(int? menuZoneId, int? menuZoneId2, string menuId)
         {
-            await FlipMenuZonesAsyncWithHttpInfo(menuZoneId, menuZoneI2, menuId);
+            await FlipMenuZonesAsyncWithHttpInfo(menuZoneId, menuZoneId2, menuId);
         }
 
-        public async System.Threading.Tasks.Task<ApiResponse<object>> FlipMenuZonesAsyncWithHttpInfo(int? menuZoneId, int? menuZoneI2, string menuId)
+        public async System.Threading.Tasks.Task<ApiResponse<object>> FlipMenuZonesAsyncWithHttpInfo(int? menuZoneId, int? menuZoneId2, string menuId)
         {
-            return await CallApiAsync<object>(FlipMenuZonesRequest(menuZoneId, menuZoneI2, menuId));
+            return await CallApiAsync<object>(FlipMenuZonesRequest(menuZoneId, menuZoneId2, menuId));
         }
 
-        private ApiRequest FlipMenuZonesRequest(int? menuZoneId, int? menuZoneI2, string menuId)
+        private ApiRequest FlipMenuZonesRequest(int? menuZoneId, int? menuZoneId2, string menuId)
         {
-            return Request("FlipMenuZones", Method.POST, "./api/v1.0/menus/{menuId}/zones/{menuZoneId}/flip/{menuZoneI2}")
-                .PathParam("menuZoneId", menuZoneId).PathParam("menuZoneI2", menuZoneI2).PathParam("menuId", menuId);
+            return Request("FlipMenuZones", Method.POST, "./api/v1.0/menus/{menuId}/zones/{menuZoneId}/flip/{menuZoneId2}")
+                .PathParam("menuZoneId", menuZoneId).PathParam("menuZoneId2", menuZoneId2).PathParam("menuId", menuId);
         }
 
         public RestApiResultMenuZone GetMenuZone(int? menuId, int? menuZoneId)

@@ -251,9 +251,9 @@ public static class IxvonixApiServer
             return Results.Ok();
         }).WithName("SetMenuZoneDescription");
         // The two zones swap their places
-        menu.MapPost("/zones/{menuZoneId}/flip/{menuZoneI2}", (int menuId, int menuZoneId, int menuZoneI2) =>
+        menu.MapPost("/zones/{menuZoneId}/flip/{menuZoneId2}", (int menuId, int menuZoneId, int menuZoneId2) =>
         {
-            if (FindZone(menuId, menuZoneId) is not Zone zone || FindZone(menuId, menuZoneI2) is not Zone other)
+            if (FindZone(menuId, menuZoneId) is not Zone zone || FindZone(menuId, menuZoneId2) is not Zone other)
                 return NotFound;
             var zones = FindMenu(menuId).Zones;
             var (place, otherPlace) = (zones.IndexOf(zone), zones.IndexOf(other));
